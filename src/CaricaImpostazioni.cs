@@ -26,6 +26,10 @@ namespace Configurazione
         // Metodo pubblico per caricare la configurazione in memoria
         public static void Caricamento()
         {
+            // Ogni caricamento riparte da zero
+            lista_impostazioni.Clear();
+            trovato = false;
+
             // Se il file di configurazione esiste, allora carica il contenuto,
             // altrimenti esce di livello
             if (!File.Exists(FileDiImpostazioni))
@@ -44,18 +48,15 @@ namespace Configurazione
             // e le carica in memoria nella lista_impostazioni
             for (int impostazione=0; impostazione<impostazioni.Length; impostazione++)
             {
-                // Split cuts at every '=', so only the text between the first and second '=' is
-                // kept as the value. Key and value are not trimmed on their own, so "a = b" gives
+                // Key and value are not trimmed on their own, so "a = b" gives
                 // key "a " and value " b".
-                string[] opzioni = impostazioni[impostazione].Trim().Split('=');
+                string[] opzioni = impostazioni[impostazione].Trim().Split(new char[] { '=' }, 2);
                 // Salta le righe senza il segno '='
                 if (opzioni.Length < 2)
                     continue;
                 // Converte in minuscolo
                 opzioni[0] = opzioni[0].ToLower();
                 Impostazione i = new Impostazione {  Nome = opzioni[0], Valore = opzioni[1] };
-                // The list is never cleared, so a second call to Caricamento appends again while
-                // the getters keep reading the first seven entries.
                 lista_impostazioni.Add(i);
             }
         }

@@ -174,7 +174,7 @@ namespace Configurazione
             coloreerrori = "Red";
             coloreavvisi = "Green";
             coloreprompt = "Yellow";
-            titolo = "Console di Paolo";
+            titolo = "Console di Pietro";
             prompt = ">>";
             Set();
         }
