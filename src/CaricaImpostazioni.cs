@@ -37,8 +37,6 @@ namespace Configurazione
                 return;
             }
 
-            // The flag is set before the read, so if ReadAllLines throws, the getters skip their
-            // defaults and index a list that is empty or partly filled.
             trovato = true;
             
             // Legge il file riga per riga salvando tutte le righe in un array
@@ -48,29 +46,36 @@ namespace Configurazione
             // e le carica in memoria nella lista_impostazioni
             for (int impostazione=0; impostazione<impostazioni.Length; impostazione++)
             {
-                // Key and value are not trimmed on their own, so "a = b" gives
-                // key "a " and value " b".
                 string[] opzioni = impostazioni[impostazione].Trim().Split(new char[] { '=' }, 2);
                 // Salta le righe senza il segno '='
                 if (opzioni.Length < 2)
                     continue;
                 // Converte in minuscolo
-                opzioni[0] = opzioni[0].ToLower();
-                Impostazione i = new Impostazione {  Nome = opzioni[0], Valore = opzioni[1] };
+                opzioni[0] = opzioni[0].Trim().ToLower();
+                Impostazione i = new Impostazione {  Nome = opzioni[0], Valore = opzioni[1].Trim() };
                 lista_impostazioni.Add(i);
             }
+        }
+
+        // Restituisce il valore dell'impostazione col nome dato, o il predefinito se nel file manca
+        static string Cerca(string nome, string predefinito)
+        {
+            foreach (Impostazione i in lista_impostazioni)
+            {
+                if (i.Nome == nome)
+                    return i.Valore;
+            }
+            return predefinito;
         }
 
         // Carica il colore di input
         public static string CaricaColoreInput()
         {
-            // Built-in defaults apply only when the file is absent, never to a missing or empty
-            // entry in the file.
             if (!trovato)
                 return "Yellow";
 
-            // L'ordine delle operazioni è importante, input , output, prompt, ecc...
-            return lista_impostazioni[0].Valore;
+            // Il valore si cerca per nome, in qualunque ordine stia nel file
+            return Cerca("colore input", "Yellow");
         }
 
         // Carica il colore dell output
@@ -79,10 +84,7 @@ namespace Configurazione
             if (!trovato)
                 return "Gray";
 
-            // Settings are read by position among the valid lines, not by key, so the file's order
-            // decides the meaning. With fewer than seven valid lines, the higher indexes throw
-            // ArgumentOutOfRangeException.
-            return lista_impostazioni[1].Valore;
+            return Cerca("colore output", "Gray");
         }
 
         // Carica il colore degli errori
@@ -91,7 +93,7 @@ namespace Configurazione
             if (!trovato)
                 return "Red";
 
-            return lista_impostazioni[2].Valore;
+            return Cerca("colore errori", "Red");
         }
 
         // Carica il colore del prompt
@@ -100,7 +102,7 @@ namespace Configurazione
             if (!trovato)
                 return "Yellow";
 
-            return lista_impostazioni[3].Valore;
+            return Cerca("colore prompt", "Yellow");
         }
 
         // Carica il colore degli avvisi
@@ -109,7 +111,7 @@ namespace Configurazione
             if (!trovato)
                 return "Green";
 
-            return lista_impostazioni[4].Valore;
+            return Cerca("colore avvisi", "Green");
         }
 
         // Carica il prompt
@@ -118,7 +120,7 @@ namespace Configurazione
             if (!trovato)
                 return ">>";
 
-            return lista_impostazioni[5].Valore;
+            return Cerca("prompt", ">>");
         }
 
         // Carica il titolo
@@ -127,7 +129,7 @@ namespace Configurazione
             if (!trovato)
                 return "Console di Pietro";
 
-            return lista_impostazioni[6].Valore;
+            return Cerca("titolo console", "Console di Pietro");
         }
     }
 }

@@ -89,6 +89,10 @@ namespace Configurazione.Tests
 
             Scrivi("Black", "Gray", "Red", "Green", "Yellow", "$", "Altra");
             Mostra(Apri(), "Black", "Gray", "Red", "Green", "Yellow", "$", "Altra");
+
+            // Chiavi in un altro ordine e righe mancanti: conta il nome, il resto è predefinito
+            File.WriteAllLines(file, new[] { "titolo console=Terza", "colore input=Blue" });
+            Mostra(Apri(), "Blue", "Gray", "Red", "Yellow", "Green", ">>", "Terza");
         }
 
         [Fact]
