@@ -205,8 +205,7 @@ namespace Configurazione
             {
                 processo.Kill();
             }
-            string path2 = Path.Combine(percosoEseguibile + "/SimpleShell.exe");
-            Process.Start(path2);
+            Process.Start(Path.Combine(percosoEseguibile + "/SimpleShell.exe"));
         }
     }
 }
