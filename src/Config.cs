@@ -9,7 +9,7 @@ namespace Configurazione
 {
     public partial class Config : Form
     {
-        string percosoEseguibile;
+        string percorsoEseguibile;
      
         string[] colori = { "Black", "Blue", "Cyan", "DarkBlue", "DarkCyan", "DarkGreen", 
         "DarkMagenta", "DarkRed", "DarkYellow", "Gray", "Green", "Magenta", "Red", "White", "Yellow"};
@@ -25,7 +25,7 @@ namespace Configurazione
         {
             // Captured before the working directory changes, so the shell executable can still be
             // found when restarting.
-            percosoEseguibile = Directory.GetCurrentDirectory();
+            percorsoEseguibile = Directory.GetCurrentDirectory();
             // From here on, relative paths such as the SimpleShell folder resolve under the user's
             // application data; Scrivi switches back.
             Directory.SetCurrentDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
@@ -145,7 +145,7 @@ namespace Configurazione
             }
             File.WriteAllLines(CaricaImpostazioni.FileDiImpostazioni, lista);
             // Restored so the restart can start the executable from its own folder.
-            Directory.SetCurrentDirectory(percosoEseguibile);
+            Directory.SetCurrentDirectory(percorsoEseguibile);
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace Configurazione
             {
                 processo.Kill();
             }
-            Process.Start(Path.Combine(percosoEseguibile + "/SimpleShell.exe"));
+            Process.Start(Path.Combine(percorsoEseguibile + "/SimpleShell.exe"));
         }
     }
 }
