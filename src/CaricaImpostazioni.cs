@@ -7,7 +7,7 @@ namespace Configurazione
     // Questa classe contiene tutti i dati di una Impostazione contenuta nel file di config
     class Impostazione
     {
-        // Name e Value del tipo string (stringa)
+        // Nome e Valore del tipo string (stringa)
         public string Nome;
         public string Valore;
     }
